@@ -1,0 +1,6 @@
+namespace Amadeus_API
+{
+    public class Generate_MessageId : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Amadeus_API
+{
+    public class Generate_PasswordDigest : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Amadeus_API
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
